@@ -23,12 +23,11 @@ namespace WindowsFormsApplication1.Tests
             var start = new ProcessStartInfo("mono", "\"" + typeof(MDIForms).Assembly.Location + "\"") { UseShellExecute = false, RedirectStandardError = true };
             using (var program = Process.Start(start))
             {
-                var errors = program.StandardError.ReadToEndAsync();
                 bool exited = program.WaitForExit(5000);
                 if (!exited) Process.GetProcessById(program.Id).Kill();
-                program.WaitForExit();
-                Assert.False(exited, errors.Result);
-                Assert.DoesNotContain("Exception", errors.Result); // Mono's X11 driver may warn here; only a failure counts
+                string errors = program.StandardError.ReadToEnd();
+                Assert.False(exited, errors);
+                Assert.DoesNotContain("Exception", errors); // Mono's X11 driver may warn here; only a failure counts
             }
         }
 
