@@ -965,6 +965,7 @@ namespace WindowsFormsApplication1
         private void menuItem3_Click(object sender, EventArgs e)
         {
             Form1 ch = new Form1();
+            ch.MdiParent = this;
             ch.Show();
         }
     }

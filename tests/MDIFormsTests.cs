@@ -36,9 +36,10 @@ namespace WindowsFormsApplication1.Tests
         {
             using (var main = new MDIForms())
             {
+                main.Show();
                 var masters = (ToolStripMenuItem)SideMenu(main).Items["menuItem2"];
                 masters.DropDownItems["menuItem3"].PerformClick();
-                var opened = Application.OpenForms.OfType<Form1>().ToList();
+                var opened = main.MdiChildren.OfType<Form1>().ToList();
                 try { Assert.Contains(opened, f => f.Visible && f.Text == "Employee"); }
                 finally { opened.ForEach(f => f.Dispose()); }
             }
