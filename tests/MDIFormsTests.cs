@@ -39,9 +39,7 @@ namespace WindowsFormsApplication1.Tests
                 main.Show();
                 var masters = (ToolStripMenuItem)SideMenu(main).Items["menuItem2"];
                 masters.DropDownItems["menuItem3"].PerformClick();
-                var opened = main.MdiChildren.OfType<Form1>().ToList();
-                try { Assert.Contains(opened, f => f.Visible && f.Text == "Employee"); }
-                finally { opened.ForEach(f => f.Dispose()); }
+                Assert.Contains(main.MdiChildren.OfType<Form1>(), f => f.Visible && f.Text == "Employee");
             }
         }
 
