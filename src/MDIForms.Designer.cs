@@ -108,7 +108,7 @@ namespace WindowsFormsApplication1
             this.lOGOUTToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.eNGLISHToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.logOutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.arabicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip.SuspendLayout();
             this.menuStrip.SuspendLayout();
             this.menuStrip1.SuspendLayout();
@@ -734,7 +734,7 @@ namespace WindowsFormsApplication1
             this.lOGOUTToolStripMenuItem1,
             this.eNGLISHToolStripMenuItem,
             this.toolStripMenuItem3,
-            this.logOutToolStripMenuItem});
+            this.arabicToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -768,17 +768,17 @@ namespace WindowsFormsApplication1
             this.toolStripMenuItem3.Text = "हिंदी";
             this.toolStripMenuItem3.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             // 
-            // logOutToolStripMenuItem
+            // arabicToolStripMenuItem
             // 
-            this.logOutToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(126)))), ((int)(((byte)(185)))));
-            this.logOutToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F);
-            this.logOutToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
-            this.logOutToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.logOutToolStripMenuItem.Name = "logOutToolStripMenuItem";
-            this.logOutToolStripMenuItem.Size = new System.Drawing.Size(48, 55);
-            this.logOutToolStripMenuItem.Text = "العربية";
-            this.logOutToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
-            this.logOutToolStripMenuItem.Click += new System.EventHandler(this.logOutToolStripMenuItem_Click);
+            this.arabicToolStripMenuItem.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(126)))), ((int)(((byte)(185)))));
+            this.arabicToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 9.75F);
+            this.arabicToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
+            this.arabicToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.arabicToolStripMenuItem.Name = "arabicToolStripMenuItem";
+            this.arabicToolStripMenuItem.Size = new System.Drawing.Size(48, 55);
+            this.arabicToolStripMenuItem.Text = "العربية";
+            this.arabicToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.arabicToolStripMenuItem.Click += new System.EventHandler(this.arabicToolStripMenuItem_Click);
             // 
             // MDIForms
             // 
@@ -882,7 +882,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem lOGOUTToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem eNGLISHToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem logOutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem arabicToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
 
         private int childFormNumber = 0;
@@ -940,7 +940,7 @@ namespace WindowsFormsApplication1
         }
 
         //_____________________________function to switch Arabic language__________________________
-        private void logOutToolStripMenuItem_Click(object sender, EventArgs e)
+        private void arabicToolStripMenuItem_Click(object sender, EventArgs e)
         {
             res_man = new System.Resources.ResourceManager("WindowsFormsApplication1.language.Resource", typeof(MDIForms).Assembly);
             cul = System.Globalization.CultureInfo.CreateSpecificCulture("Ar");

@@ -49,7 +49,7 @@ namespace WindowsFormsApplication1.Tests
             using (var main = new MDIForms())
             {
                 var english = Texts(main);
-                TopBar(main).Items["logOutToolStripMenuItem"].PerformClick();
+                TopBar(main).Items["arabicToolStripMenuItem"].PerformClick();
                 Assert.Equal(DockStyle.Right, SideMenu(main).Dock);
                 Assert.Equal(RightToLeft.No, TopBar(main).RightToLeft);
                 var arabic = Texts(main);
@@ -67,7 +67,7 @@ namespace WindowsFormsApplication1.Tests
             using (var main = new MDIForms())
             {
                 var english = Texts(main);
-                TopBar(main).Items["logOutToolStripMenuItem"].PerformClick();
+                TopBar(main).Items["arabicToolStripMenuItem"].PerformClick();
                 TopBar(main).Items["eNGLISHToolStripMenuItem"].PerformClick();
                 Assert.Equal(DockStyle.Left, SideMenu(main).Dock);
                 Assert.Equal(RightToLeft.Yes, TopBar(main).RightToLeft);
