@@ -77,7 +77,7 @@ namespace WindowsFormsApplication1
             this.msWordToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notepadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.melnezaBrowserToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.settingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.companyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.hRMSSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.companyToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -90,7 +90,7 @@ namespace WindowsFormsApplication1
             this.dataSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.userSettingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vendersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.employeeListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salaryDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.purchaseDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -107,7 +107,7 @@ namespace WindowsFormsApplication1
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.lOGOUTToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.eNGLISHToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.hindiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.arabicToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip.SuspendLayout();
             this.menuStrip.SuspendLayout();
@@ -147,8 +147,8 @@ namespace WindowsFormsApplication1
             this.menuItem18,
             this.menuItem19,
             this.menuItem20,
-            this.toolStripMenuItem5,
-            this.toolStripMenuItem1});
+            this.settingsToolStripMenuItem,
+            this.reportToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 59);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
@@ -522,24 +522,24 @@ namespace WindowsFormsApplication1
             this.melnezaBrowserToolStripMenuItem.Size = new System.Drawing.Size(173, 24);
             this.melnezaBrowserToolStripMenuItem.Text = "Melneza Browser";
             // 
-            // toolStripMenuItem5
+            // settingsToolStripMenuItem
             // 
-            this.toolStripMenuItem5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.settingsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.companyToolStripMenuItem,
             this.hRMSSettingsToolStripMenuItem,
             this.generalSettingsToolStripMenuItem,
             this.dataSettingsToolStripMenuItem,
             this.userSettingsToolStripMenuItem,
             this.vendersToolStripMenuItem});
-            this.toolStripMenuItem5.Font = new System.Drawing.Font("Segoe UI", 11.25F);
-            this.toolStripMenuItem5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.toolStripMenuItem5.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripMenuItem5.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripMenuItem5.Name = "toolStripMenuItem5";
-            this.toolStripMenuItem5.Size = new System.Drawing.Size(150, 24);
-            this.toolStripMenuItem5.Text = "     Settings";
-            this.toolStripMenuItem5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripMenuItem5.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.settingsToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 11.25F);
+            this.settingsToolStripMenuItem.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.settingsToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.settingsToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.settingsToolStripMenuItem.Name = "settingsToolStripMenuItem";
+            this.settingsToolStripMenuItem.Size = new System.Drawing.Size(150, 24);
+            this.settingsToolStripMenuItem.Text = "     Settings";
+            this.settingsToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.settingsToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             // 
             // companyToolStripMenuItem
             // 
@@ -621,22 +621,22 @@ namespace WindowsFormsApplication1
             this.vendersToolStripMenuItem.Size = new System.Drawing.Size(186, 24);
             this.vendersToolStripMenuItem.Text = "Venders";
             // 
-            // toolStripMenuItem1
+            // reportToolStripMenuItem
             // 
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.reportToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.employeeListToolStripMenuItem,
             this.salaryDetailsToolStripMenuItem,
             this.purchaseDetailsToolStripMenuItem,
             this.accountsToolStripMenuItem});
-            this.toolStripMenuItem1.Font = new System.Drawing.Font("Segoe UI", 11.25F);
-            this.toolStripMenuItem1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
-            this.toolStripMenuItem1.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripMenuItem1.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(150, 24);
-            this.toolStripMenuItem1.Text = "     Report";
-            this.toolStripMenuItem1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripMenuItem1.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.reportToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 11.25F);
+            this.reportToolStripMenuItem.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.reportToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.reportToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.reportToolStripMenuItem.Name = "reportToolStripMenuItem";
+            this.reportToolStripMenuItem.Size = new System.Drawing.Size(150, 24);
+            this.reportToolStripMenuItem.Text = "     Report";
+            this.reportToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.reportToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             // 
             // employeeListToolStripMenuItem
             // 
@@ -733,7 +733,7 @@ namespace WindowsFormsApplication1
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.lOGOUTToolStripMenuItem1,
             this.eNGLISHToolStripMenuItem,
-            this.toolStripMenuItem3,
+            this.hindiToolStripMenuItem,
             this.arabicToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -759,14 +759,14 @@ namespace WindowsFormsApplication1
             this.eNGLISHToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             this.eNGLISHToolStripMenuItem.Click += new System.EventHandler(this.eNGLISHToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // hindiToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
-            this.toolStripMenuItem3.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(39, 55);
-            this.toolStripMenuItem3.Text = "हिंदी";
-            this.toolStripMenuItem3.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.hindiToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
+            this.hindiToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.hindiToolStripMenuItem.Name = "hindiToolStripMenuItem";
+            this.hindiToolStripMenuItem.Size = new System.Drawing.Size(39, 55);
+            this.hindiToolStripMenuItem.Text = "हिंदी";
+            this.hindiToolStripMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
             // 
             // arabicToolStripMenuItem
             // 
@@ -852,7 +852,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripMenuItem msWordToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem notepadToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem melnezaBrowserToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem5;
+        private System.Windows.Forms.ToolStripMenuItem settingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem companyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem hRMSSettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem companyToolStripMenuItem1;
@@ -865,7 +865,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripMenuItem dataSettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem userSettingsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vendersToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem reportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem employeeListToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem salaryDetailsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem purchaseDetailsToolStripMenuItem;
@@ -883,7 +883,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripMenuItem lOGOUTToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem eNGLISHToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem arabicToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem hindiToolStripMenuItem;
 
         private int childFormNumber = 0;
 
