@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1.Tests
             using (var program = Process.Start(start))
             {
                 bool exited = program.WaitForExit(5000);
-                if (!exited) Process.GetProcessById(program.Id).Kill();
+                if (!exited) program.Kill();
                 string errors = program.StandardError.ReadToEnd();
                 Assert.False(exited, errors);
                 Assert.DoesNotContain("Exception", errors); // Mono's X11 driver may warn here; only a failure counts
